@@ -1,0 +1,13 @@
+using System;
+
+public partial class ModuleInitAttribute : Attribute
+{
+  /// <summary>
+  /// The string argument that the Program attribute passes in.
+  /// </summary>
+  public string Modules;
+  /// <summary>
+  /// A count that comes with that string.
+  /// </summary>
+  public int count;
+}
