@@ -10,4 +10,10 @@ public partial class ModuleInitAttribute : Attribute
   /// A count that comes with that string.
   /// </summary>
   public int count;
+
+  public ModuleInitAttribute(int count, string Modules)
+  {
+    this.count = count;
+    this.Modules = Modules;
+  }
 }
