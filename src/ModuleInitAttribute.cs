@@ -11,9 +11,9 @@ public partial class ModuleInitAttribute : Attribute
   /// </summary>
   public int count;
 
-  public ModuleInitAttribute(int count, string Modules)
+  public ModuleInitAttribute(int count, string modules)
   {
     this.count = count;
-    this.Modules = Modules;
+    Modules = modules;
   }
 }
